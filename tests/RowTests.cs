@@ -23,15 +23,6 @@ public class RowTests {
 		Assert.Equal(cells[1], getStringData(columns[1].ToLower()));
 	}
 
-	static string ErrorsOf(Action build)
-	{
-		var saved = Console.Error;
-		var error = new StringWriter();
-		Console.SetError(error);
-		try { build(); } finally { Console.SetError(saved); }
-		return error.ToString();
-	}
-
 	[Fact]
 	public void CharacterStatsRowParsesItsCellsAndGivesThemBack()
 	{
@@ -76,22 +67,26 @@ public class RowTests {
 		effects[12] = "";
 		var tooltips = (string[])TooltipsCells.Clone();
 		tooltips[2] = "2.5";
-		GF_CharacterStatsRow statsRow = null;
-		GF_EffectsRow effectsRow = null;
-		GF_TooltipsRow tooltipsRow = null;
-
-		var errors = ErrorsOf(() => {
+		GF_CharacterStatsRow statsRow;
+		GF_EffectsRow effectsRow;
+		GF_TooltipsRow tooltipsRow;
+		var saved = Console.Error;
+		var error = new StringWriter();
+		Console.SetError(error);
+		try {
 			statsRow = Stats(stats);
 			effectsRow = Effects(effects);
 			tooltipsRow = Tooltips(tooltips);
-		});
+		} finally {
+			Console.SetError(saved);
+		}
 
 		Assert.Equal(new[] {
 			"Failed To Convert WALKSPEED string: fast to float",
 			"Failed To Convert HEALTHARMOR string: 2.5 to int",
 			"Failed To Convert DURATION3 string:  to float",
 			"Failed To Convert COLOR string: 2.5 to int",
-		}, errors.Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
+		}, error.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
 		Assert.Equal(0f, statsRow._WALKSPEED);
 		Assert.Equal(0, statsRow._HEALTHARMOR);
 		Assert.Equal("0", effectsRow.GetStringData("DURATION3"));
