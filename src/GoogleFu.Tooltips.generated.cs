@@ -16,13 +16,13 @@ namespace GoogleFu {
 		public GF_TooltipsRow (string __NAME, string __ENGLISH, string __COLOR, string __SHEET, string __KEY, string __COLUMNSTART, string __FORMATTING){
 			_NAME = __NAME;
 _ENGLISH = __ENGLISH;
-int _COLORConveredColor;if (int.TryParse(__COLOR, out _COLORConveredColor)){
-	_COLOR = _COLORConveredColor;
+int _COLORConverted;if (int.TryParse(__COLOR, out _COLORConverted)){
+	_COLOR = _COLORConverted;
 } else{
 	UnityEngine.Debug.LogError("Failed To Convert COLOR string: " + __COLOR + " to int");
 }
-int _SHEETConveredSHEET;if (int.TryParse(__SHEET, out _SHEETConveredSHEET)){
-	_SHEET = _SHEETConveredSHEET;
+int _SHEETConverted;if (int.TryParse(__SHEET, out _SHEETConverted)){
+	_SHEET = _SHEETConverted;
 } else{
 	UnityEngine.Debug.LogError("Failed To Convert SHEET string: " + __SHEET + " to int");
 }
